@@ -1,0 +1,64 @@
+using static System.Net.Mime.MediaTypeNames;
+
+namespace Entities.SAINTEntities
+{
+	public class SAACXCEntity
+	{
+		public string CodClie { get; set; }
+		public int NroUnico { get; set; }
+		public int NroTurno { get; set; }
+		public int NroRegi { get; set; }
+		public DateTime FechaI { get; set; }
+		public DateTime FechaE { get; set; }
+		public DateTime? FechaV { get; set; }
+		public DateTime? FechaT { get; set; }
+		public DateTime? FechaR { get; set; }
+		public string CodEsta { get; set; }
+		public string CodUsua { get; set; }
+		public string CodOper { get; set; }
+		public string CodVend { get; set; }
+		public string CodTarj { get; set; }
+		public string NumeroD { get; set; }
+		public string NumeroF { get; set; }
+		public string NumeroP { get; set; }
+		public string NumeroT { get; set; }
+		public string NumeroN { get; set; }
+		public string NroCtrol { get; set; }
+		public short FromTran { get; set; }
+		public string TipoCXC { get; set; }
+		public decimal Factor { get; set; }
+		public decimal MontoMEx { get; set; }
+		public decimal SaldoMEx { get; set; }
+		public decimal RetenIVA { get; set; }
+		public decimal BaseImpo { get; set; }
+		public string Document { get; set; }
+		public string Notas1 { get; set; }
+		public string Notas2 { get; set; }
+		public string Notas3 { get; set; }
+		public string Notas4 { get; set; }
+		public string Notas5 { get; set; }
+		public string Notas6 { get; set; }
+		public string Notas7 { get; set; }
+		public string Notas8 { get; set; }
+		public string Notas9 { get; set; }
+		public string Notas10 { get; set; }
+		public decimal Monto { get; set; }
+		public decimal MontoNeto { get; set; }
+		public decimal MtoTax { get; set; }
+		public decimal Saldo { get; set; }
+		public decimal SaldoOrg { get; set; }
+		public decimal SaldoAct { get; set; }
+		public decimal TExento { get; set; }
+		public decimal CancelI { get; set; }
+		public decimal CancelA { get; set; }
+		public decimal CancelE { get; set; }
+		public decimal CancelC { get; set; }
+		public decimal CancelT { get; set; }
+		public decimal CancelG { get; set; }
+		public decimal CancelP { get; set; }
+		public decimal CancelD { get; set; }
+		public short EsUnPago { get; set; }
+		public short EsReten { get; set; }
+		public string CodSucu { get; set; } = "00000";
+	}
+}

@@ -1,0 +1,8 @@
+namespace Entities.SAINTEntities
+{
+	public class SACODBAREntity
+	{
+		public string CodProd { get; set; }
+		public string CodAlte { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Entities.SAINTDtos;
+
+public class VW_ADM_LIBROIVACOMPRASEntity
+{
+    public string NRORETENCION { get; set; }
+}

@@ -1,0 +1,21 @@
+namespace Entities.SAINTEntities
+{
+    public class SAIPACXPEntity
+    {
+        // Datos del Pago
+        public string CodSucu { get; set; } = "00000";
+        public int NroUnico { get; set; }
+        public int NroPpal { get; set; }
+        public string CodTarj { get; set; }
+        public string Descrip { get; set; }
+        public int TipoPag { get; set; }
+        public int TipoTra { get; set; }
+        public DateTime FechaE { get; set; }
+        public decimal Monto { get; set; }
+        public decimal MontoMEx { get; set; }
+        public decimal Factor { get; set; }
+        public string Refere { get; set; }
+        public decimal RetencT { get; set; }
+        public string CodOper { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Entities.SAINTEntities
+{
+    public class SAOPEREntity
+    {
+        public string CodOper { get; set; }
+        public string Descrip { get; set; }
+        public string Clase { get; set; }
+        public int TipoOpe { get; set; }
+        public string Rango { get; set; }
+        public short Activo { get; set; }
+    }
+}
