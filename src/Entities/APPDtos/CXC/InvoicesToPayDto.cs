@@ -54,7 +54,7 @@ public class InvoicesToPayDto : INotifyPropertyChanged
             if (value > Saldo - (Retenciones + RetencionIVA) || (value == 0.00M && _montoAbonado == 0.00M))
                 value = Saldo - (Retenciones + RetencionIVA);
 
-            if (_montoAbonado != value)
+            if (MontoAbonado != value)
             {
                 _montoAbonado = MostrarEnDivisas ? value * Factor : value;
                 OnPropertyChanged(nameof(MontoAbonado));
@@ -72,7 +72,7 @@ public class InvoicesToPayDto : INotifyPropertyChanged
             if (value > Saldo - (MontoAbonado + RetencionIVA))
                 value = Saldo - (MontoAbonado + RetencionIVA);
 
-            if (_retenciones != value)
+            if (Retenciones != value)
             {
                 _retenciones = MostrarEnDivisas ? value * Factor : value;
                 WithholdingTaxAmountChanged?.Invoke(NroUnico);
@@ -104,7 +104,7 @@ public class InvoicesToPayDto : INotifyPropertyChanged
             if (value > Saldo - (MontoAbonado + Retenciones))
                 value = Saldo - (MontoAbonado + Retenciones);
 
-            if (_retencionIVA != value)
+            if (RetencionIVA != value)
             {
                 _retencionIVA = MostrarEnDivisas ? value * Factor : value;
                 OnPropertyChanged(nameof(RetencionIVA));
