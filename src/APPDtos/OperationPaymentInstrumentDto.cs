@@ -65,7 +65,7 @@ public class OperationPaymentInstrumentDto : INotifyPropertyChanged
     }
     public decimal ExchangeRate
     {
-        get { return _exchangeRate; }
+        get { return _exchangeRate != 0 ? _exchangeRate : 1; }
         set
         {
             if (_exchangeRate != value)

@@ -95,6 +95,8 @@ public class InvoicesToPayDtoTests
         var invoice = Invoice();
 
         invoice.AplicarRetIVA = true;
+        Assert.Equal(5.175m, invoice.RetencionIVA);   // 13.8 local / 2 * 75 / 100
+        invoice.MostrarEnDivisas = false;
         Assert.Equal(10.35m, invoice.RetencionIVA);   // 13.8 * 75 / 100
         invoice.PorcRetIVA = 100m;
         Assert.Equal(13.8m, invoice.RetencionIVA);

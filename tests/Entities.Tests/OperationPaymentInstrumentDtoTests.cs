@@ -16,6 +16,10 @@ public class OperationPaymentInstrumentDtoTests
 
         instrument.ReferentialAmount = 10m;
         Assert.Equal(400m, instrument.Amount);
+
+        var unrated = new OperationPaymentInstrumentDto { MaxReferentialAmount = 100m };
+        unrated.Amount = 30m;   // no rate yet: read as 1
+        Assert.Equal(30m, unrated.ReferentialAmount);
     }
 
     [Fact]

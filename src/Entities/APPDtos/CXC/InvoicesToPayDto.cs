@@ -166,7 +166,7 @@ public class InvoicesToPayDto : INotifyPropertyChanged
         {
             _porcRetIVA = value;
             if (AplicarRetIVA)
-                RetencionIVA = MtoTax * (value / 100);
+                RetencionIVA = (MostrarEnDivisas ? MtoTax / Factor : MtoTax) * (value / 100);
         }
     }
     
@@ -177,7 +177,7 @@ public class InvoicesToPayDto : INotifyPropertyChanged
         set
         {
             if (value)
-                RetencionIVA = MtoTax * (PorcRetIVA / 100);
+                RetencionIVA = (MostrarEnDivisas ? MtoTax / Factor : MtoTax) * (PorcRetIVA / 100);
             else
                 RetencionIVA = 0.00M;
                 
