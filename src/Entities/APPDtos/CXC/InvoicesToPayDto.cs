@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
-using Entities.DTOs;
 
 namespace Entities.APPDtos.CXC;
 
