@@ -7,7 +7,7 @@ public class OperationPaymentInstrumentDto : INotifyPropertyChanged
     private decimal _amount;
     private decimal _referentialAmount;
     private decimal _originalExchangeRate;
-    private decimal _exchangeRate { get; set; }
+    private decimal _exchangeRate;
     public string CodTarj { get; set; }
     public int TipoIns { get; set; }
     public string Descrip { get; set; }

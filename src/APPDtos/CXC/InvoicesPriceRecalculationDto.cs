@@ -17,7 +17,7 @@ public class InvoicesPriceRecalculationDto : INotifyPropertyChanged
             }
         }
     }
-    private bool _actualizar { get; set; }
+    private bool _actualizar;
     public string Numero { get; set; }
     public DateTime Emision { get; set; }
     public decimal Factor { get; set; }
